@@ -6,7 +6,7 @@ namespace Xamarin.Apple.Sdk {
     /// than literal text.
     /// </summary>
     [Microsoft.VisualStudio.Shell.PackageRegistrationAttribute(UseManagedResourcesOnly = true)]
-    [Microsoft.VisualStudio.Shell.InstalledProductRegistrationAttribute("#110", "#112", "12.4.0.64 (9c8d8e0)", IconResourceID = 400)]
+    [Microsoft.VisualStudio.Shell.InstalledProductRegistrationAttribute("#110", "#112", Versions.iOS.DisplayName, IconResourceID = 400)]
     [System.Runtime.InteropServices.GuidAttribute("0735d04e-6048-440d-a204-d0d12252bbcc")]
     public sealed class AppleSdkPackage : Microsoft.VisualStudio.Shell.Package
     {
